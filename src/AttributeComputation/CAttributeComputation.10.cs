@@ -2,7 +2,6 @@ using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.DeviceInteraction;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,5 +1,4 @@
 namespace DeviceDriver.AttributeComputation {
-    using CWBaseDefinitions.DeviceDriverDeviceBase;
     using Types;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {

@@ -1,16 +1,12 @@
 using System.Xml.Serialization;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeTable;
 using DeviceDriver.AttributeComputation;
-using Debugger;
-using DeviceDriver.DebugLog;
-using DeviceDriver.DeviceInteraction;
-using DeviceDriver.PemCathedral;
 
 using Types;
 
 namespace DeviceDriver.AttributeComputation
 {
+    using Types = global::Types;
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
 		/// <summary>

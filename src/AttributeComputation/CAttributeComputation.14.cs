@@ -1,7 +1,6 @@
 #region Imports
 
 
-using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
 

@@ -1,13 +1,9 @@
 using System;
 using System.Reflection;
 using Types;
-using CWBaseDefinitions;
 using DeviceDriver.Types;
-using DeviceDriver.ExceptionDefinitions;
 using log4net;
-using CWBaseLayer;
 using SDKFFPROTOCOLLib;
-using DeviceDriver.FFblockHandler;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,20 +1,14 @@
 using Types;
 using System.Diagnostics.CodeAnalysis;
 using DeviceDriver.Types;
-using DeviceDriver.DebuggerFacility;
-using DeviceDriver.Variants;
-using DeviceDriver.DeviceInteraction;
-using Measurement.Utility;
-using DeviceDriver.Abstract;
-using DeviceDriverAccess.Types;
 using log4net;
 using DeviceDriver.AttributeComputation;
+using RefreshMode = DeviceDriver.Types.eRefreshMode;
 
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-		static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 		/// <summary>
 		/// Refresh relation for the display value 3 listener value selection. When online and not
 		/// in manual refresh, it compares the device's current selection with the copy stored in

@@ -2,8 +2,6 @@ using System;
 using System.Reflection;
 using log4net;
 using DeviceDriver.Types;
-using DeviceDriver.ParamSpec;
-using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -13,10 +11,6 @@ namespace DeviceDriver.AttributeComputation
 	/// </summary>
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Log for this class.
-        /// </summary>
-        private static readonly ILog log = LogManager.GetLogger( MethodInfo.GetCurrentMethod().DeclaringType );
 
         #region attr_refresh implementations
 

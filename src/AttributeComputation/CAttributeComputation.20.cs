@@ -1,9 +1,5 @@
 using System;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ParameterTable;
-using DeviceDriver.TransLib;
-using DeviceDriver.Tree;
 using DeviceDriver.TypeConversion;
 using DeviceDriver.Types;
 using Types;
@@ -13,11 +9,6 @@ namespace DeviceDriver.AttributeComputation
  #pragma warning disable 1591
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Shared by every computation method in this partial class; used here only for debug
-        /// traces when dependent display parameters are discarded.
-        /// </summary>
-        private static readonly log4net.ILog log;
 
         /// <summary>
         /// Per-attribute constant table indexed by (int)eAttributeIdx. An entry's StartCompute
@@ -32,7 +23,7 @@ namespace DeviceDriver.AttributeComputation
             // Only the online parameter set is compared with the device, and nothing happens in
             // refresh mode 1. For the offline set or in that mode only the NEW_TO_SET flag is
             // cleared.
-            if ((idx == (eOnOfflineIdx) eOnlineParameterSet.ONLINE) && (me.m_DeviceInteraction.RefreshMode != 1))
+            if ((idx == (eOnOfflineIdx) eOnlineParameterSet.ONLINE) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.PAGE_AND_DEVICE))
             {
                 var l_first = (CAttrValueEnum4) me.m_DeviceInteraction.DevParameterGetValue(
                                                                                             eParamIdx.
@@ -83,7 +74,7 @@ namespace DeviceDriver.AttributeComputation
             // Counterpart of the analog source method for the digital source setting. It discards
             // the same four display values, so a change to either source setting forces all of
             // them to be read again.
-            if ((idx == (eOnOfflineIdx) eOnlineParameterSet.ONLINE) && (me.m_DeviceInteraction.RefreshMode != 1))
+            if ((idx == (eOnOfflineIdx) eOnlineParameterSet.ONLINE) && (me.m_DeviceInteraction.RefreshMode != eRefreshMode.PAGE_AND_DEVICE))
             {
                 CAttrValueEnum2 l_first = (CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(
                                                                                                         eParamIdx.
@@ -174,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
                     // Online values are not converted locally; they are discarded so they are read
                     // again from the device, which already reports them in the new unit. In
                     // refresh mode 1 nothing is discarded.
-                    if (me.m_DeviceInteraction.RefreshMode != 1)
+                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.PAGE_AND_DEVICE)
                     {
                         me.m_DeviceInteraction.Destroy(
                                                        eParamIdx.
@@ -295,7 +286,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     // Online, the value is discarded and read again from the device instead of
                     // being converted, except in refresh mode 1.
-                    if (me.m_DeviceInteraction.RefreshMode != 1)
+                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.PAGE_AND_DEVICE)
                     {
                         me.m_DeviceInteraction.Destroy(
                                                        eParamIdx.
@@ -705,7 +696,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     // Online, all 22 dependent values are discarded so they are read again in the
                     // device's new unit; refresh mode 1 keeps them.
-                    if (me.m_DeviceInteraction.RefreshMode != 1)
+                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.PAGE_AND_DEVICE)
                     {
                         me.m_DeviceInteraction.Destroy(
                                                        eParamIdx

@@ -1,4 +1,3 @@
-using CWBaseDefinitions;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -2,12 +2,6 @@ namespace DeviceDriver.AttributeComputation
 {
     using Types;
     using global::Types;
-    using ViewComponents;
-    using StateComputation;
-    using CommonTypes;
-    using DeviceDriver.Events;
-    using DeviceDriver.DeviceInteraction;
-    using ParameterChange;
 
     //***************************************************************************
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

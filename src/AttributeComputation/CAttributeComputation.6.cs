@@ -1,5 +1,3 @@
-using CWBaseDefinitions;
-using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
 

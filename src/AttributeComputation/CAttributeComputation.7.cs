@@ -1,18 +1,4 @@
-using DeviceDriver.ClassifiedDatabase;
-using DeviceDriver.DeviceInteraction;
-using DeviceDriverAccess;
-using DeviceDriverAccess.SDCDeclarations;
-using DeviceDriverAccess.SDCInterfaces;
-using DeviceDriver.Collections ;
 using DeviceDriver.Types;
-using SDC.SDCApp;
-using SDC.SDCApp.Interfaces;
-using DIVAApp.DTMDictionary;
-using DeviceDriver.OffOnLDSubDevice;
-using DeviceDriver.OffOnLineParameter;
-using DeviceDriver.DDParameter;
-using DDLDebugger.Types;
-using DIVAApp.DTMInterfaces;
 using Types;
 
 #region DDMethodUsage

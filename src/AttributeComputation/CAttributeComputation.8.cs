@@ -1,11 +1,3 @@
-using DeviceDriver.DebuggerLayer;
-using DeviceDriver.BlockInstance;
-using DeviceDriver.MethodExecution;
-using DeviceDriver.Observer;
-using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceEAccessInterface;
-using DeviceDriver.DeviceInteractionInterface;
-using DeviceDriver.AttributeComputationInterface;
 
 using DeviceDriver;
 using DeviceDriver.Types;

@@ -1,14 +1,7 @@
 using Types;
 
 namespace DeviceDriver.AttributeComputation {
-    using DeviceDriver.Basics.Arrays;
-    using DeviceDriver.Commands;
-    using DeviceDriver.DeviceInteraction;
-    using DeviceDriver.Meta;
-    using DeviceDriver.NotificationHandling;
-    using DeviceDriver.Support;
     using DeviceDriver.Types;
-    using DeviceDriver.VariableAccess;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
         /// <summary>

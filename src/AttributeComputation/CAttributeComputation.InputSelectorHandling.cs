@@ -1,13 +1,9 @@
 using System.Reflection.Emit;
 
 using DeviceDriver.Types;
-using DeviceDriver.DeviceDriverMethods;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Sedapp;
 using Types;
 using DeviceDriver;
-using DeviceDriver.DeviceInteraction;
-using DeviceDriver.FieldbusDevice;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,18 +1,9 @@
 using SDKFFPROTOCOLLib;
 
-using BasicTypes;
-using FieldCommunicationLayer;
-using XDDObject;
 using DeviceDriver.Types;
-using DeviceDriverAccess;
-using DeviceDriver.SystemInterface;
-using DeviceDriver.CollectionHandling;
-using DeviceDriver.OnlineParameterAccess;
-using DeviceDriver.DeviceInteraction;
 
 using TMaterial=DeviceDriver.Types.CAttrClone_material_list;
 using TMaterialList=System.Collections.Generic.List<DeviceDriver.Types.CAttrClone_material_list>;
-using DeviceDriver.DatasetBulkDataOrganization;
 
 
 

@@ -479,12 +479,12 @@ namespace DeviceDriver.DDMethods
     {
       public readonly tObserverCallBack ObserverCallback;
       private readonly Queue _receivedCallbacks;
-      private readonly AutoResetEvent _ReceivedEvent;
+      private readonly Semaphore _ReceivedEvent;
 
       public ObserverCallbackReceiver()
       {
         this.ObserverCallback = new tObserverCallBack(this.myCallBackMethod);
-        _ReceivedEvent = new AutoResetEvent(false);
+        _ReceivedEvent = new Semaphore(0, int.MaxValue);
         _receivedCallbacks = new Queue();
       }
 
@@ -494,7 +494,7 @@ namespace DeviceDriver.DDMethods
                                     , out int Attr
                                     , out eOnOfflineIdx Status)
       {
-        // Blocks without a timeout. The event is auto-reset, so one Set wakes exactly one wait.
+        // Blocks without a timeout. Each Release wakes exactly one wait.
         _ReceivedEvent.WaitOne();
 
         lock (_receivedCallbacks.SyncRoot)
@@ -560,9 +560,7 @@ namespace DeviceDriver.DDMethods
           _receivedCallbacks.Enqueue(Attr);
           _receivedCallbacks.Enqueue(Status);
         }
-        // If two callbacks arrive before a wait, the auto-reset event can merge their signals.
-        // Then more records are queued than signals are pending.
-        _ReceivedEvent.Set();
+        _ReceivedEvent.Release();
       }
     }
 

@@ -1,10 +1,6 @@
 using Types;
-using Helper;
-using DD_Server_Types;
-using Hashing;
 
 using DeviceDriver.Types;
-using Templates;
 
 
 namespace DeviceDriver.Types

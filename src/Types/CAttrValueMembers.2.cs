@@ -1,10 +1,5 @@
 using System;
-using DeviceDriver.Error;
-using DeviceDriver.Interface;
-using DeviceDriver.Utils;
-using ErrorMgr;
 using SDKFFPROTOCOLLib;
-using Trelay;
 using Types;
 
 #pragma warning disable 1591
@@ -16,7 +11,7 @@ namespace DeviceDriver.Types
     /// Parameter member lists for the device's function blocks, with each list located by its first
     /// index in a shared member table.
     /// </summary>
-    public class CAttrValueMembers : CAttrValueListValueBase
+    public partial class CAttrValueMembers : CAttrValueListValueBase
     {
         /// <summary>
         /// Fixed description of one member: the label and help identifiers, plus the attribute it

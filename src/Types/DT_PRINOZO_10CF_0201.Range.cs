@@ -1,4 +1,3 @@
-using DeviceDriver.AttributeType;
 
 //<auto-range-header>
 
