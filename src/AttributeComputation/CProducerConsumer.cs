@@ -18,6 +18,13 @@ namespace DeviceDriver.AttributeComputation
     private readonly IParamValue[,] m_ParamValues = new IParamValue[paramCount, 2];
     private readonly tParamFlags[] m_ParamFlags = new tParamFlags[paramCount];
     private readonly uint[] m_ResponseCodes = new uint[paramCount];
+    private readonly bool[] m_Reading = new bool[paramCount];
+
+    /// <summary>
+    /// Set on the channel's thread while it hands on a reply; reads started there are not waited for.
+    /// </summary>
+    [ThreadStatic]
+    private static bool t_InReply;
 
     public CProducerConsumer(FFCommunication communication, ISDKModule sdkModule)
     {
@@ -43,7 +50,7 @@ namespace DeviceDriver.AttributeComputation
 
     /// <summary>
     /// The live value object of the parameter in this set. An online value that is not cached yet
-    /// is read from the device; until the reply it holds the default value.
+    /// is read from the device first; on the channel's own thread the read is not waited for.
     /// </summary>
     public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx idx)
     {
@@ -55,6 +62,8 @@ namespace DeviceDriver.AttributeComputation
           if (!Param_const[(int)param].local)
             ReadFromDevice(param);
         }
+        while (m_Reading[(int)param] && !t_InReply)
+          System.Threading.Monitor.Wait(m_Lock);
         return m_ParamValues[(int)param, (int)idx];
       }
     }
@@ -130,6 +139,7 @@ namespace DeviceDriver.AttributeComputation
     {
       lock (m_Lock)
       {
+        t_InReply = true;
         m_ResponseCodes[(int)param] = (uint)error;
         m_ParamFlags[(int)param] &= ~tParamFlags.PF_REQUEST;
         m_ParamFlags[(int)param] |= error == 0 ? tParamFlags.PF_SUCCESS : tParamFlags.PF_COMM_ERR;
@@ -183,6 +193,7 @@ namespace DeviceDriver.AttributeComputation
       eAttributeIdx attr = CAttributeIdx.ParamIdx2ValueAttrIdx(param);
       m_ParamFlags[(int)param] = (m_ParamFlags[(int)param] & ~(tParamFlags.PF_REPLY | tParamFlags.PF_COMM_ERR)) | tParamFlags.PF_REQUEST;
       AttributeInformObservers(attr, eOnOfflineIdx.Online);
+      m_Reading[(int)param] = true;
       tParam_const row = Param_const[(int)param];
       m_Communication.Read(row.tloId, row.subIndex, (error, data) => ReadReply(param, error, data));
     }
@@ -191,6 +202,9 @@ namespace DeviceDriver.AttributeComputation
     {
       lock (m_Lock)
       {
+        t_InReply = true;
+        m_Reading[(int)param] = false;
+        System.Threading.Monitor.PulseAll(m_Lock);
         m_ResponseCodes[(int)param] = (uint)error;
         m_ParamFlags[(int)param] &= ~tParamFlags.PF_REQUEST;
         if (error != 0)
