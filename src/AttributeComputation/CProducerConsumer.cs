@@ -56,14 +56,17 @@ namespace DeviceDriver.AttributeComputation
     {
       lock (m_Lock)
       {
-        if (m_ParamValues[(int)param, (int)idx] == null)
+        while (m_ParamValues[(int)param, (int)idx] == null || (idx == eOnOfflineIdx.Online && m_Reading[(int)param] && !t_InReply))
         {
-          m_ParamValues[(int)param, (int)idx] = NewValue(param);
-          if (!Param_const[(int)param].local)
-            ReadFromDevice(param);
+          if (m_ParamValues[(int)param, (int)idx] != null)
+            System.Threading.Monitor.Wait(m_Lock);
+          else
+          {
+            m_ParamValues[(int)param, (int)idx] = NewValue(param);
+            if (!Param_const[(int)param].local)
+              ReadFromDevice(param);
+          }
         }
-        while (m_Reading[(int)param] && !t_InReply)
-          System.Threading.Monitor.Wait(m_Lock);
         return m_ParamValues[(int)param, (int)idx];
       }
     }

@@ -834,6 +834,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x80;
+          put_unsigned_value(ctxt, __ddc__item_id(205), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(205), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(205), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(205), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(496), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to OOS.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -901,6 +925,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x08;
+          put_unsigned_value(ctxt, __ddc__item_id(205), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(205), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(205), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(205), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(496), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to AUTO.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -1337,6 +1385,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x80;
+          put_unsigned_value(ctxt, __ddc__item_id(218), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(218), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(218), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(218), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(665), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to OOS.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -1404,6 +1476,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x08;
+          put_unsigned_value(ctxt, __ddc__item_id(218), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(218), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(218), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(218), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(665), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to AUTO.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -1654,6 +1750,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x80;
+          put_unsigned_value(ctxt, __ddc__item_id(247), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(247), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(247), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(247), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(750), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to OOS.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -1721,6 +1841,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x08;
+          put_unsigned_value(ctxt, __ddc__item_id(247), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(247), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(247), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(247), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(750), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to AUTO.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -1789,6 +1933,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x80;
+          put_unsigned_value(ctxt, __ddc__item_id(251), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(251), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(251), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(251), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(815), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to OOS.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -1856,6 +2024,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x08;
+          put_unsigned_value(ctxt, __ddc__item_id(251), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(251), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(251), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(251), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(815), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to AUTO.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -1924,6 +2116,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x80;
+          put_unsigned_value(ctxt, __ddc__item_id(268), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(268), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(268), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(268), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(879), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to OOS.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -1991,6 +2207,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x08;
+          put_unsigned_value(ctxt, __ddc__item_id(268), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(268), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(268), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(268), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(879), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to AUTO.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -2059,6 +2299,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x80;
+          put_unsigned_value(ctxt, __ddc__item_id(285), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(285), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(285), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(285), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(1025), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to OOS.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
@@ -2126,6 +2390,30 @@ namespace DeviceDriver.DDMethods
           uint error_member_id = 0;
           uint resolve_status = 0;
           // end of variables section
+
+          target_mode_val = 0x08;
+          put_unsigned_value(ctxt, __ddc__item_id(285), __ddc__member_id(eUsedMemberIds.TARGET), target_mode_val);
+          /* Send the written value. */
+          send_value(ctxt, __ddc__item_id(285), __ddc__member_id(eUsedMemberIds.TARGET));
+
+          op_status_index = 0;
+          while (op_status_index < 3 && temp_unsigned != target_mode_val)
+          {
+             /* Re-Read the current mode value. */
+             read_value(ctxt, __ddc__item_id(285), __ddc__member_id(eUsedMemberIds.ACTUAL));
+             get_unsigned_value(ctxt, __ddc__item_id(285), __ddc__member_id(eUsedMemberIds.ACTUAL), ref temp_unsigned);
+             op_status_index++;
+          }
+
+          /* If mode could not be written, do abort. */
+          if (temp_unsigned != target_mode_val)
+          {
+             int pnameLength = 256;
+             sbyte[] pname = new sbyte[256];
+             get_string_value(ctxt, __ddc__item_id(1025), 0, pname, ref pnameLength);
+             method_abort(ctxt, "Block \"" + __ddc__ToString(pname) + "\" can not be set to AUTO.");
+          }
+          save_on_exit(ctxt);
         }
         catch(System.Threading.ThreadAbortException e) 
         {
