@@ -1,9 +1,5 @@
 using System;
-using DeviceDriver.DDMethods;
 using DeviceDriver.Types;
-using SDKFFPROTOCOLLib;
-using SDKTYPELIBLib;
-using Types;
 
 namespace DeviceDriver.AttributeComputation
 {
