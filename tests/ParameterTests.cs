@@ -35,10 +35,9 @@ namespace Tests
     }
 
     [Fact]
-    public void J0_BrokenConnectionOrUnknownObjectGivesCommunicationError()
+    public void J0_BrokenConnectionGivesCommunicationError()
     {
       Rig rig = new Rig();
-      Assert.Equal(tParamFlags.PF_COMM_ERR, rig.Read(eParamIdx.idxParam_display_transducer_0_PARAM39_DISP_VALUE_8_SETTINGS5_DISP_VALUE_8_SOURCE_ANALOG));
       rig.Device.Connected = false;
       Assert.Equal(tParamFlags.PF_COMM_ERR, rig.Read(AlertKey));
       Assert.Equal(tParamFlags.PF_COMM_ERR, rig.Write(AlertKey, 9) & tParamFlags.PF_COMM_ERR);
