@@ -9,7 +9,7 @@ namespace DeviceDriver.AttributeComputation
 {
   public partial class CProducerConsumer
   {
-    private static readonly log4net.ILog logPC = log4net.LogManager.GetLogger(typeof(CProducerConsumer));
+    private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(CProducerConsumer));
 
     private static int paramCount { get { return Param_const.Length; } }
 
@@ -21,7 +21,7 @@ namespace DeviceDriver.AttributeComputation
     private readonly bool[] m_Reading = new bool[paramCount];
 
     /// <summary>
-    /// Set on the channel's thread while it hands on a reply; reads started there are not waited for.
+    /// Set on the channel's thread, which hands on the replies; reads started there are not waited for.
     /// </summary>
     [ThreadStatic]
     private static bool t_InReply;
@@ -230,7 +230,7 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     public void EmitError(string message)
     {
-      logPC.Error(message);
+      log.Error(message);
       m_SDKModule.ErrorMessage(message);
     }
 
