@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.Types;
 using Types;
@@ -32,6 +34,19 @@ namespace Tests
       Assert.Equal(tParamFlags.PF_SUCCESS, rig.Write(AlertKey, 9) & tParamFlags.PF_SUCCESS);
       Assert.Equal(new byte[] { 9 }, rig.OnDevice(AlertKey));
       Assert.Equal((byte)0, rig.Value(AlertKey));
+    }
+
+    [Fact]
+    public void J0_WriteIsNotUndoneByAReadStartedBeforeIt()
+    {
+      Rig rig = new Rig();
+      rig.Channel.Read(0, 0, (error, data) => Thread.Sleep(300));
+      rig.Driver.StartObserve(CAttributeIdx.ParamIdx2ValueAttrIdx(AlertKey), eOnOfflineIdx.Online, (v, a, p, attr, set) => { });
+      Task.Run(() => rig.Driver.Destroy(AlertKey, eOnOfflineIdx.Online));
+      SpinWait.SpinUntil(() => (rig.Driver.DevParameterGetFlags(AlertKey) & tParamFlags.PF_REQUEST) != 0);
+      Assert.Equal(tParamFlags.PF_SUCCESS, rig.Write(AlertKey, 9) & tParamFlags.PF_SUCCESS);
+      Assert.Equal((byte)9, rig.Value(AlertKey, eOnOfflineIdx.Online));
+      Assert.Equal(new byte[] { 9 }, rig.OnDevice(AlertKey));
     }
 
     [Fact]

@@ -23,11 +23,13 @@ namespace Tests
   {
     public readonly List<string> Errors = new List<string>();
     public readonly SimulatedDevice Device = SimulatedDevice.Load(Path.Combine(AppContext.BaseDirectory, "device.txt"));
+    public readonly FFCommunication Channel;
     public readonly CProducerConsumer Driver;
 
     public Rig()
     {
-      Driver = new CDeviceDriver(new FFCommunication(Device), this).ProducerConsumer;
+      Channel = new FFCommunication(Device);
+      Driver = new CDeviceDriver(Channel, this).ProducerConsumer;
     }
 
     public void ErrorMessage(string message) { lock (Errors) Errors.Add(message); }

@@ -112,12 +112,15 @@ namespace DeviceDriver.AttributeComputation
     /// <summary>
     /// Sets the parameter to the value, converted to its class. Offline it changes the data set;
     /// online it is written to the device, even when unchanged, and the reply sets PF_SUCCESS or
-    /// PF_COMM_ERR.
+    /// PF_COMM_ERR. An online write waits for a read under way, as DevParameterGetValue does, so that
+    /// the read's reply does not overwrite the written value.
     /// </summary>
     public void SetValue(eParamIdx param, eOnOfflineIdx idx, object value, object context)
     {
       lock (m_Lock)
       {
+        while (idx == eOnOfflineIdx.Online && m_Reading[(int)param] && !t_InReply)
+          System.Threading.Monitor.Wait(m_Lock);
         if (m_ParamValues[(int)param, (int)idx] == null)
           m_ParamValues[(int)param, (int)idx] = NewValue(param);
         IParamValue paramValue = m_ParamValues[(int)param, (int)idx];
