@@ -3035,7 +3035,7 @@ namespace DeviceDriver.DDMethods
   {
     bool ret;
     int l = Math.Min(dst.Length, maxlen) - 1;
-    int count = System.Text.Encoding.GetEncoding(1252).GetBytes(src, 0, l, dst, 0);
+    int count = System.Text.Encoding.GetEncoding(1252).GetBytes(src, 0, Math.Min(l, src.Length), dst, 0);
     // If src does not fit, the last usable byte is set to 0 and false reports that the text was
     // cut.
     if (l < src.Length)
@@ -4707,8 +4707,8 @@ namespace DeviceDriver.DDMethods
     if (context.m_OnOffl == eOnOfflineIdx.Online)
     {
       int ms_count = 0;
-      // Polls the flags every 100 ms and leaves only when the parameter shows success or a
-      // communication error.
+      // Polls the flags every 100 ms and leaves when the parameter shows success or a
+      // communication error, or after 10 s without either.
       while (true)
       {
         tParamFlags paramflags = context.m_AttributeComputation.DeviceInteraction.DevParameterGetFlags(Params);
@@ -4718,6 +4718,11 @@ namespace DeviceDriver.DDMethods
           break;
         }
         else if ((paramflags & tParamFlags.PF_COMM_ERR) != 0)
+        {
+          ret = eBIRC.BLTIN_FAIL_COMM_ERROR;
+          break;
+        }
+        else if (ms_count >= (10 * 1000))
         {
           ret = eBIRC.BLTIN_FAIL_COMM_ERROR;
           break;
