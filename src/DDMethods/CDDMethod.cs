@@ -538,7 +538,7 @@ namespace DeviceDriver.DDMethods
           value = null;
           attrflags = (tAttributeFlags)0;
           paramflags = (tParamFlags)0;
-          Attr = (int)0;
+          Attr = 0;
           Status = (eOnOfflineIdx)0;
         }
         return !ret;
