@@ -3010,12 +3010,11 @@ namespace DeviceDriver.DDMethods
     }
     else if (o is double)
     {
-      // For doubles the format call comes last and overwrites the infinity texts.
+      s = ((double)o).ToString(Format);
       if (double.IsNegativeInfinity((double)o))
         s = "IEEE: -INFINITE";
       if (double.IsPositiveInfinity((double)o))
         s = "IEEE: +INFINITE";
-      s = ((double)o).ToString(Format);
     }
     else if (o is bool)
       s = ((bool)o).ToString();
@@ -3058,9 +3057,7 @@ namespace DeviceDriver.DDMethods
   {
     bool ret;
     int l = Math.Min(dst.Length, maxlen) - 1;
-    // Strict '>' means a string exactly l characters long counts as cut. For example 9 characters
-    // in a 10-byte buffer return false.
-    if (l > src.Length)
+    if (l >= src.Length)
     {
       for (int i = 0; i < src.Length; i++)
       {
@@ -4227,14 +4224,10 @@ namespace DeviceDriver.DDMethods
     return (int)ret;
   }
 
-  /// <summary>
-  /// Both overloads read through get_unsigned_value, so signed parameters give BLTIN_BAD_ITEM_TYPE
-  /// and the fallback value 1 here.
-  /// </summary>
   private static int get_signed_value(CDDMethodContext context, uint id, uint member_id, ref uint value)
   {
     int buf = 0;
-    int ret = CDDMethod.get_unsigned_value(context, id, member_id, ref buf);
+    int ret = CDDMethod.get_signed_value(context, id, member_id, ref buf);
     value = (uint)buf;
     return ret;
   }
@@ -4242,7 +4235,7 @@ namespace DeviceDriver.DDMethods
   private static int get_signed_value(CDDMethodContext context, uint id, uint member_id, ref short value)
   {
     int buf = 0;
-    int ret = CDDMethod.get_unsigned_value(context, id, member_id, ref buf);
+    int ret = CDDMethod.get_signed_value(context, id, member_id, ref buf);
     value = (short)(buf & 0xffff);
     return ret;
   }
@@ -4282,7 +4275,7 @@ namespace DeviceDriver.DDMethods
       }
       // The whole buffer is zeroed first, so the text is always followed by 0 bytes.
       for (int k = 0; k < _string.Length; k++) _string[k] = (sbyte)0;
-      for (int i = 0; i < result.Length && i <= maxlen; i++)
+      for (int i = 0; i < result.Length && i < maxlen - 1; i++)
       {
         byte[] dest = new byte[5];
         try
