@@ -125,6 +125,23 @@ namespace Tests
     }
 
     [Fact]
+    public void J2_RelationSettlesAfterItsSelectorIsReadAgain()
+    {
+      Rig rig = new Rig();
+      eParamIdx select = eParamIdx.idxParam_display_transducer_0_PARAM18_DISP_VALUE_1_SETTINGS3_DISP_VALUE_1_LISTENER_VALUE_SELECT;
+      eParamIdx analog = eParamIdx.idxParam_display_transducer_0_PARAM16_DISP_VALUE_1_ANALOG2_VALUE;
+      rig.Read(select);
+      rig.Read(analog);
+      rig.Write(select, 1);
+      object value = null;
+      Thread reader = new Thread(() => value = ((IAttrValueSingleValueBase)rig.Driver.DevParameterGetValue(analog, eOnOfflineIdx.Online)).GetValueAnyType());
+      reader.IsBackground = true;
+      reader.Start();
+      Assert.True(reader.Join(5000));
+      Assert.Equal(10f, value);
+    }
+
+    [Fact]
     public void J3_OfflineValueIsConvertedToTheNewUnit()
     {
       Rig rig = new Rig();

@@ -19,6 +19,7 @@ namespace DeviceDriver.AttributeComputation
     private readonly tParamFlags[] m_ParamFlags = new tParamFlags[paramCount];
     private readonly uint[] m_ResponseCodes = new uint[paramCount];
     private readonly bool[] m_Reading = new bool[paramCount];
+    private readonly IParamValue[] m_LastValues = new IParamValue[paramCount];
 
     /// <summary>
     /// Set on the channel's thread, which hands on the replies; reads started there are not waited for.
@@ -50,7 +51,8 @@ namespace DeviceDriver.AttributeComputation
 
     /// <summary>
     /// The live value object of the parameter in this set. An online value that is not cached yet
-    /// is read from the device first; on the channel's own thread the read is not waited for.
+    /// is read from the device first; on the channel's own thread the read is not waited for, and
+    /// while it is under way a dropped value gives its last known value.
     /// </summary>
     public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx idx)
     {
@@ -67,6 +69,8 @@ namespace DeviceDriver.AttributeComputation
               ReadFromDevice(param);
           }
         }
+        if (idx == eOnOfflineIdx.Online && m_Reading[(int)param] && m_LastValues[(int)param] != null)
+          return m_LastValues[(int)param];
         return m_ParamValues[(int)param, (int)idx];
       }
     }
@@ -168,7 +172,8 @@ namespace DeviceDriver.AttributeComputation
 
     /// <summary>
     /// Drops the cached online value, so that its next read comes fresh from the device. An observed
-    /// value is read again at once. The data set is never dropped.
+    /// value is read again at once. The data set is never dropped. The dropped value is kept as the
+    /// last known value, unless its own read is still under way.
     /// </summary>
     public void Destroy(eParamIdx param, eOnOfflineIdx idx)
     {
@@ -188,6 +193,8 @@ namespace DeviceDriver.AttributeComputation
           }
           return;
         }
+        if (!m_Reading[(int)param])
+          m_LastValues[(int)param] = m_ParamValues[(int)param, (int)idx] ?? m_LastValues[(int)param];
         m_ParamValues[(int)param, (int)idx] = null;
         if (IsObserved(attr, idx))
           DevParameterGetValue(param, idx);
