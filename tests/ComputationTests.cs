@@ -134,7 +134,7 @@ namespace Tests
       rig.Read(analog);
       rig.Write(select, 1);
       object value = null;
-      Thread reader = new Thread(() => value = ((IAttrValueSingleValueBase)rig.Driver.DevParameterGetValue(analog, eOnOfflineIdx.Online)).GetValueAnyType());
+      Thread reader = new Thread(() => value = rig.Value(analog, eOnOfflineIdx.Online));
       reader.IsBackground = true;
       reader.Start();
       Assert.True(reader.Join(5000));
